@@ -13,16 +13,17 @@ namespace ConverterController
     };
 
     /// <summary>
-    /// Values count from 0 in declaration order, _NORMAL_ through _END_ as 0 to 5.
+    /// Values count from 0 in declaration order, _START_ through _NORMAL_ as 0 to 5. _START_ is
+    /// the idle state the converter reports.
     /// </summary>
     enum fwupdateState
     {
-        _NORMAL_, 
         _START_,
         _CHECK_FILE_,   
         _FLASH_ERASE_, 
         _FLASH_WRITE_, 
-        _END_
+        _END_,
+        _NORMAL_
 
     }
     /// <summary>
@@ -40,8 +41,7 @@ namespace ConverterController
     }
     /// <summary>
     /// Each position is the 6-bit output format code in status byte 4. Inserting or reordering
-    /// entries shifts the codes and moves HS_VIDOUT_MAX, the bound used for BC_300SH, BC_300HS and
-    /// BC_400HH.
+    /// entries shifts the codes and moves HS_VIDOUT_MAX, the bound used for BC_300HS.
     /// </summary>
     enum HSoutputFormatType		/* SD output format for H type */
     {
@@ -65,7 +65,8 @@ namespace ConverterController
         HS_VIDOUT_MAX			// 17
     };
     /// <summary>
-    /// SH_VIDOUT_MAX (20) bounds the output format only for units recorded as BC_NONE.
+    /// SH_VIDOUT_MAX (20) bounds the output format for BC_300SH, BC_400HH and units recorded as
+    /// BC_NONE.
     /// </summary>
     enum SHoutputFormatType		/* SD output format for S type */
     {

@@ -227,7 +227,7 @@ namespace ConverterController
         /// </summary>
         FileStream fs;
         /// <summary>
-        /// Total bytes read and sent so far in the current update; compared with fs.Length to
+        /// Total bytes read and sent so far in the current update; compared with FileLength to
         /// decide completion.
         /// </summary>
         int fileReadSize;
@@ -347,6 +347,8 @@ namespace ConverterController
                     {
                         hdmiuvswapgroupBox.Enabled = false;
                         output3ggroupBox.Enabled = false;
+                        groupBox4.Enabled = true;
+                        groupBox5.Enabled = true;
 
                         csyuv422radioButton.Enabled = true;
                         csyuv444radioButton.Enabled = true;
@@ -1123,7 +1125,7 @@ namespace ConverterController
                     FwUpdate_Handler();
                     // Completion counts only once every byte of the file has been read and sent,
                     // not merely when the device reports _END_.
-                    if ((theUsbDevice.ConverterfwUpdateState == (byte)fwupdateState._END_) && (fileReadSize == fs.Length))
+                    if ((theUsbDevice.ConverterfwUpdateState == (byte)fwupdateState._END_) && (fileReadSize == theUsbDevice.FileLength))
                     {
                         fs.Close();
                         progressStatuslabel.Text = "Progress: Update complete!";

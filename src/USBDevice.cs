@@ -246,14 +246,16 @@ namespace ConverterController
                 deviceState.converterfwUpdateState = (byte)(0x0F & inputReport[15]);
                 deviceState.receiveEnableState = (byte)(inputReport[15] >> 4);
 
-                // These three types bound the output format by HS_VIDOUT_MAX (17) and the input
-                // format by VIDSRC_MAX (75).
+                // These three types bound the output format by HS_VIDOUT_MAX (17) for BC_300HS or
+                // SH_VIDOUT_MAX (20) for the others, and the input format by VIDSRC_MAX (75).
                 if ((deviceState.converterTypeState == (byte)(converterType.BC_300HS)) || 
                     (deviceState.converterTypeState == (byte)(converterType.BC_300SH)) ||
                     (deviceState.converterTypeState == (byte)(converterType.BC_400HH)))
                 {
-                    // The 6-bit field can hold up to 63, and any value from 17 up falls back to 0.
-                    if (deviceState.outputFormat >= (byte)(HSoutputFormatType.HS_VIDOUT_MAX))
+                    // The 6-bit field can hold up to 63, and any value from the type's bound up
+                    // falls back to 0.
+                    if (deviceState.outputFormat >= ((deviceState.converterTypeState == (byte)(converterType.BC_300HS)) ?
+                        (byte)(HSoutputFormatType.HS_VIDOUT_MAX) : (byte)(SHoutputFormatType.SH_VIDOUT_MAX)))
                     {
                         deviceState.outputFormat = 0;
                     }
