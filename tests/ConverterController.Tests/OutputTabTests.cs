@@ -30,64 +30,38 @@ namespace ConverterController.Tests
             }
         }
 
-        [Fact]
-        public void ColourSpaceFollowsChoice()
+        /// <summary>
+        /// Each button's position in the list is the value it sends; the first one clicked is not
+        /// the one checked at the start.
+        /// </summary>
+        [Theory]
+        [InlineData(2, "ColorSpace", new[] { "csrgb444radioButton", "csyuv444radioButton", "csyuv422radioButton" })]
+        [InlineData(1, "AudioOrUvSwap", new[] { "audioch1radioButton", "audioch2radioButton", "audiomuteradioButton" })]
+        [InlineData(1, "ClosedCaption", new[] { "cc608radioButton", "cc708radioButton" })]
+        [InlineData(2, "AudioOrUvSwap", new[] { "uvswapoffButton", "uvswaponButton" })]
+        [InlineData(2, "Output3G", new[] { "levelAradioButton", "levelBradioButton" })]
+        public void RadioChoiceIsSentToTheConverter(byte type, string field, string[] buttons)
         {
-            using (Session s = new Session(2))
+            using (Session s = new Session(type))
             {
-                s.WaitFor(() => s.Get<RadioButton>("csyuv422radioButton").Checked);
-                s.Click("csrgb444radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("ColorSpace") == 0);
-                s.Click("csyuv444radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("ColorSpace") == 1);
-                s.Click("csyuv422radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("ColorSpace") == 2);
+                s.WaitFor(() => s.Get<ComboBox>("comboBox2").Enabled);
+                for (int i = 1; i <= buttons.Length; i++)
+                {
+                    byte value = (byte)(i % buttons.Length);
+                    s.Click(buttons[value]);
+                    s.WaitFor(() => (byte)s.DeviceField(field) == value);
+                }
             }
         }
 
         [Fact]
-        public void AudioChannelFollowsChoiceOnTypeOne()
-        {
-            using (Session s = new Session(1))
-            {
-                s.WaitFor(() => s.Get<RadioButton>("audioch1radioButton").Checked);
-                s.Click("audiomuteradioButton");
-                s.WaitFor(() => (byte)s.DeviceField("AudioOrUvSwap") == 2);
-                s.Click("audioch2radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("AudioOrUvSwap") == 1);
-                s.Click("audioch1radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("AudioOrUvSwap") == 0);
-            }
-        }
-
-        [Fact]
-        public void ClosedCaptionFollowsChoiceAndShowsEnable()
+        public void CaptionLabelFollowsTheConvertersCaptionEnable()
         {
             using (Session s = new Session(1))
             {
                 s.WaitFor(() => s.Text("ccStatuslabel") == "CC: OFF ");
-                s.Click("cc708radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("ClosedCaption") == 1);
-                s.Click("cc608radioButton");
-                s.WaitFor(() => (byte)s.DeviceField("ClosedCaption") == 0);
                 s.Device.CaptionEnable = 1;
                 s.WaitFor(() => s.Text("ccStatuslabel") == "CC: ON ");
-            }
-        }
-
-        [Fact]
-        public void UvSwapAnd3GLevelFollowChoiceOnTypeTwo()
-        {
-            using (Session s = new Session(2))
-            {
-                s.WaitFor(() => s.Get<RadioButton>("uvswapoffButton").Checked);
-                s.Click("uvswaponButton");
-                s.WaitFor(() => (byte)s.DeviceField("AudioOrUvSwap") == 1);
-                s.Click("levelBradioButton");
-                s.WaitFor(() => (byte)s.DeviceField("Output3G") == 1);
-                s.Click("uvswapoffButton");
-                s.Click("levelAradioButton");
-                s.WaitFor(() => (byte)s.DeviceField("AudioOrUvSwap") == 0 && (byte)s.DeviceField("Output3G") == 0);
             }
         }
     }
