@@ -49,8 +49,7 @@ namespace WFF_GenericHID_Communication_Library
             }
             catch (SocketException)
             {
-                client.Close();
-                client = null;
+                dropConnection();
                 return false;
             }
             isDeviceAttached = true;
