@@ -938,10 +938,12 @@ namespace ConverterController
         /// <summary>
         /// Runs every 500 ms. Outside an update it refreshes only the status labels, so the
         /// settings controls the operator is editing are not reset. During an update the loop in
-        /// updateButton_Click does the status reads, and this only counts down updateTimeout.
+        /// updateButton_Click does the status reads. It counts down updateTimeout on every tick,
+        /// attached or not, so that loop also ends when the device is lost or never leaves _START_.
         /// </summary>
         private void deviceStatusPollTimer_Tick(object sender, EventArgs e)
         {
+            if (updateTimeout > 0) updateTimeout--;
 
             if (theUsbDevice.isDeviceAttached)
             {
@@ -985,10 +987,6 @@ namespace ConverterController
                     {
                         toolStripStatusLabel3.Text = "Output: " + SHoutputFormatStr[theUsbDevice.OutputFormat];
                     }
-                }
-                else
-                {
-                    if (updateTimeout > 0) updateTimeout--;
                 }
             }
 
@@ -1099,9 +1097,8 @@ namespace ConverterController
                 // Cleared so that the _CHECK_FILE_ step opens the file now named in comboBox1.
                 fs = null;
 
-                // Counted down by deviceStatusPollTimer_Tick every 500 ms while the device reports
-                // a nonzero update state. So the loop below gives up after about 100 ticks,
-                // roughly 50 seconds, for the whole run.
+                // Counted down by deviceStatusPollTimer_Tick every 500 ms. So the loop below gives
+                // up after about 100 ticks, roughly 50 seconds, for the whole run.
                 updateTimeout = 100;
                 updateButton.Enabled = false;
                 browseButton.Enabled = false;
@@ -1143,6 +1140,8 @@ namespace ConverterController
                         }
                     }
                 }
+                // Ending by timeout or device loss leaves the file open otherwise.
+                if (fs != null) fs.Close();
 
                 updateButton.Enabled = true;
                 browseButton.Enabled = true;
@@ -1211,7 +1210,7 @@ namespace ConverterController
         private void buttonWriteEDID_Click(object sender, EventArgs e)
         {
 
-            if (theUsbDevice.isDeviceAttached)
+            if (theUsbDevice.isDeviceAttached && File.Exists("E:\\FollowUp\\EDID.bin"))
             {
                 //Bootloader로 진입을 명령함; by 초기화
                 theUsbDevice.SetFwUpdateState = (byte)fwupdateState._CHECK_FILE_;
@@ -1261,6 +1260,11 @@ namespace ConverterController
                 factoryDefaultbutton.Enabled = true;
                 buttonWriteEDID.Enabled = true;
                 theUsbDevice.SetFwUpdateState = (byte)fwupdateState._START_;
+            }
+            else if (theUsbDevice.isDeviceAttached)
+            {
+                progressStatuslabel.ForeColor = Color.Red;
+                progressStatuslabel.Text = "Progress: EDID file not found!";
             }
         }
 

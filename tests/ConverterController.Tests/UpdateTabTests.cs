@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,6 +59,58 @@ namespace ConverterController.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateGivesUpWhenTheConverterIsLostBeforeFlashErase()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                using (Session s = new Session(2))
+                {
+                    s.WaitFor(() => s.Get<ComboBox>("comboBox2").Enabled);
+                    s.Get<ComboBox>("comboBox1").Text = file;
+                    s.Raise("comboBox1", "OnLeave", EventArgs.Empty);
+                    // Unplugged before the program notices, so Update still starts.
+                    s.Device.Stop();
+
+                    // From inside the update loop: its countdown is cut to two seconds, and a loop
+                    // still running after ten seconds is ended by force.
+                    FieldInfo timeout = typeof(Form1).GetField("updateTimeout", BindingFlags.NonPublic | BindingFlags.Instance);
+                    DateTime forceAt = DateTime.Now.AddSeconds(10);
+                    bool forced = false;
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        timer.Tick += (o, e) =>
+                        {
+                            forced = DateTime.Now > forceAt;
+                            timeout.SetValue(s.Form, forced ? 0 : Math.Min((int)timeout.GetValue(s.Form), 4));
+                        };
+                        timer.Start();
+                        s.Click("updateButton");
+                    }
+                    Assert.False(forced);
+                    Assert.True(s.Get<Button>("browseButton").Enabled);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void EdidWriteWithoutItsFileSaysSoAndKeepsTheButtons()
+        {
+            using (Session s = new Session(2))
+            {
+                s.WaitFor(() => s.Get<Button>("factoryDefaultbutton").Enabled);
+                // The button is hidden, so its click is raised directly; its fixed file is not here.
+                s.Raise("buttonWriteEDID", "OnClick", EventArgs.Empty);
+                Assert.Equal("Progress: EDID file not found!", s.Text("progressStatuslabel"));
+                Assert.True(s.Get<Button>("buttonWriteEDID").Enabled && s.Get<Button>("factoryDefaultbutton").Enabled);
             }
         }
 
