@@ -300,18 +300,18 @@ namespace ConverterController
                 // Only type 2 loads HSoutputFormatStr and only types 1 and 4 load
                 // SHoutputFormatStr. Any other type leaves comboBox2 with whatever it already
                 // held.
-                if (theUsbDevice.ConverterTypeState == 2) // BC-300HS
+                if (theUsbDevice.ConverterTypeState == (byte)converterType.BC_300HS)
                 {
                     comboBox2.Items.Clear();
                     comboBox2.Items.AddRange(HSoutputFormatStr);
                 }
-                else if ((theUsbDevice.ConverterTypeState == 1) || (theUsbDevice.ConverterTypeState == 4)) // BC-300SH or BC-400HH
+                else if ((theUsbDevice.ConverterTypeState == (byte)converterType.BC_300SH) || (theUsbDevice.ConverterTypeState == (byte)converterType.BC_400HH))
                 {
                     comboBox2.Items.Clear();
                     comboBox2.Items.AddRange(SHoutputFormatStr);
                 }
 
-                if (theUsbDevice.ConverterfwUpdateState == 0)
+                if (theUsbDevice.ConverterfwUpdateState == (byte)fwupdateState._START_)
                 {
                     button1.Enabled = true;
                     brightnesstrackBar.Enabled = true;
@@ -343,7 +343,7 @@ namespace ConverterController
 
                     // Type 1 gets the colour space, caption and audio choices but no UV swap or 3G
                     // level. Other types get colour space, UV swap and 3G level instead.
-                    if (theUsbDevice.ConverterTypeState == 1) // BC-300SH
+                    if (theUsbDevice.ConverterTypeState == (byte)converterType.BC_300SH)
                     {
                         hdmiuvswapgroupBox.Enabled = false;
                         output3ggroupBox.Enabled = false;
@@ -478,11 +478,11 @@ namespace ConverterController
                         toolStripStatusLabel2.Text = "Input: Unknown";
                     }
 
-                    if (theUsbDevice.ConverterTypeState == 2) // BC-300HS
+                    if (theUsbDevice.ConverterTypeState == (byte)converterType.BC_300HS)
                     {
                         toolStripStatusLabel3.Text = "Output: " + HSoutputFormatStr[theUsbDevice.OutputFormat];
                     }
-                    else if ((theUsbDevice.ConverterTypeState == 1) || (theUsbDevice.ConverterTypeState == 4)) // BC-300SH or BC-400HH
+                    else if ((theUsbDevice.ConverterTypeState == (byte)converterType.BC_300SH) || (theUsbDevice.ConverterTypeState == (byte)converterType.BC_400HH))
                     {
                         if (theUsbDevice.OutputMode == (byte)outputModeType.USER) outputModelabel.Text = "User setting mode";
                         else outputModelabel.Text = "Bypass mode";
@@ -947,14 +947,14 @@ namespace ConverterController
 
             if (theUsbDevice.isDeviceAttached)
             {
-                if (theUsbDevice.ConverterfwUpdateState == 0)
+                if (theUsbDevice.ConverterfwUpdateState == (byte)fwupdateState._START_)
                 {
                     theUsbDevice.getDeviceStatus();
 
                     if (theUsbDevice.OutputMode == (byte)outputModeType.USER) outputModelabel.Text = "User setting mode";
                     else outputModelabel.Text = "Bypass mode";
 
-                    if (theUsbDevice.ConverterTypeState == 1) // BC-300SH
+                    if (theUsbDevice.ConverterTypeState == (byte)converterType.BC_300SH)
                     {
                         if (theUsbDevice.CcEnableState == 1) ccStatuslabel.Text = "CC: ON ";
                         else
@@ -979,11 +979,11 @@ namespace ConverterController
                         toolStripStatusLabel2.Text = "Input: Unknown";
                     }
 
-                    if (theUsbDevice.ConverterTypeState == 2) // BC-300HS
+                    if (theUsbDevice.ConverterTypeState == (byte)converterType.BC_300HS)
                     {
                         toolStripStatusLabel3.Text = "Output: " + HSoutputFormatStr[theUsbDevice.OutputFormat];
                     }
-                    else if ((theUsbDevice.ConverterTypeState == 1) || (theUsbDevice.ConverterTypeState == 4)) // BC-300SH or BC-400HH
+                    else if ((theUsbDevice.ConverterTypeState == (byte)converterType.BC_300SH) || (theUsbDevice.ConverterTypeState == (byte)converterType.BC_400HH))
                     {
                         toolStripStatusLabel3.Text = "Output: " + SHoutputFormatStr[theUsbDevice.OutputFormat];
                     }
