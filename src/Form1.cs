@@ -262,14 +262,14 @@ namespace ConverterController
 
             //컨버터 초기값; by 초기화
             theUsbDevice.UpdateData       = new byte[SEND_FILE_SIZE + 4];
-            theUsbDevice.OutputFormat     = (byte)0;    // OUTPUT_YUV422_720x480I_60HZ
+            theUsbDevice.OutputFormat     = 0;    // OUTPUT_YUV422_720x480I_60HZ
             theUsbDevice.ColorSpaceState  = (byte)colorSpaceType.CS_YUV422;
             theUsbDevice.AudioChannelState = (byte)audioChannelType.AUDIO_1_8CH;
-            theUsbDevice.BrightnessState  = (byte)DEFAULT_BRIGHTNESS;
-            theUsbDevice.ContrastState    = (byte)DEFAULT_CONTRAST;
-            theUsbDevice.HueState         = (byte)DEFAULT_HUE;
-            theUsbDevice.SaturationState  = (byte)DEFAULT_SATURATION;
-            theUsbDevice.SharpnessState   = (byte)DEFAULT_SHARPNESS;
+            theUsbDevice.BrightnessState  = DEFAULT_BRIGHTNESS;
+            theUsbDevice.ContrastState    = DEFAULT_CONTRAST;
+            theUsbDevice.HueState         = DEFAULT_HUE;
+            theUsbDevice.SaturationState  = DEFAULT_SATURATION;
+            theUsbDevice.SharpnessState   = DEFAULT_SHARPNESS;
 
             // Subscribed before findTargetDevice so that an attach reported during the search
             // reaches usbEvent_receiver.
@@ -378,8 +378,7 @@ namespace ConverterController
                                 break;
                         }
 
-                        colorSpaceType cs = (colorSpaceType)theUsbDevice.ColorSpaceState;
-                        switch (cs)
+                        switch ((colorSpaceType)theUsbDevice.ColorSpaceState)
                         {
                             case colorSpaceType.CS_YUV422:
                                 csyuv422radioButton.Checked = true;
@@ -444,7 +443,7 @@ namespace ConverterController
                         levelBradioButton.Enabled = true;
 
                         // Any nonzero UVSwapState shows as on.
-                        if (theUsbDevice.UVSwapState == (byte)0)
+                        if (theUsbDevice.UVSwapState == 0)
                         {
                             uvswapoffButton.Checked = true;
                         }
@@ -465,7 +464,7 @@ namespace ConverterController
                     }
                     // 0xFF is the no-signal code. The length check keeps other codes from indexing
                     // past inputFormatStr and shows them as unknown.
-                    if (theUsbDevice.InputFormat == (byte)0xFF)
+                    if (theUsbDevice.InputFormat == 0xFF)
                     {
                         toolStripStatusLabel2.Text = "Input: No Signal ";
                     }
@@ -508,19 +507,19 @@ namespace ConverterController
                     }
 
                     //Image State;
-                    brightnesstextBox.Text  = (theUsbDevice.BrightnessState).ToString();
+                    brightnesstextBox.Text  = theUsbDevice.BrightnessState.ToString();
                     // Assigning TrackBar.Value does not raise Scroll, so refreshing these controls
                     // sends nothing. Each value must lie within its track bar's range: 0..255, or
                     // 0..127 for sharpness.
-                    brightnesstrackBar.Value= (int)theUsbDevice.BrightnessState;
-                    contrasttextBox.Text    = (theUsbDevice.ContrastState).ToString();
-                    contrasttrackBar.Value  = (int)theUsbDevice.ContrastState;
-                    huetextBox.Text         = (theUsbDevice.HueState).ToString();
-                    huetrackBar.Value       = (int)theUsbDevice.HueState;
-                    saturationtextBox.Text  = (theUsbDevice.SaturationState).ToString();
-                    saturationtrackBar.Value= (int)theUsbDevice.SaturationState;
-                    sharpnesstextBox.Text   = (theUsbDevice.SharpnessState).ToString();
-                    sharpnesstrackBar.Value = (int)theUsbDevice.SharpnessState;
+                    brightnesstrackBar.Value= theUsbDevice.BrightnessState;
+                    contrasttextBox.Text    = theUsbDevice.ContrastState.ToString();
+                    contrasttrackBar.Value  = theUsbDevice.ContrastState;
+                    huetextBox.Text         = theUsbDevice.HueState.ToString();
+                    huetrackBar.Value       = theUsbDevice.HueState;
+                    saturationtextBox.Text  = theUsbDevice.SaturationState.ToString();
+                    saturationtrackBar.Value= theUsbDevice.SaturationState;
+                    sharpnesstextBox.Text   = theUsbDevice.SharpnessState.ToString();
+                    sharpnesstrackBar.Value = theUsbDevice.SharpnessState;
                 }
             }
             else //컨버터가 연결되어 있지 않을때...; by 초기화
@@ -716,24 +715,24 @@ namespace ConverterController
         /// </summary>
         private void button1_Click(object sender, EventArgs e) //video state default
         {
-            theUsbDevice.BrightnessState  = (byte)DEFAULT_BRIGHTNESS;
-            brightnesstrackBar.Value= (int)DEFAULT_BRIGHTNESS;
+            theUsbDevice.BrightnessState  = DEFAULT_BRIGHTNESS;
+            brightnesstrackBar.Value= DEFAULT_BRIGHTNESS;
             brightnesstextBox.Text  = Convert.ToString(theUsbDevice.BrightnessState);
 
-            theUsbDevice.ContrastState	= (byte)DEFAULT_CONTRAST;
-            contrasttrackBar.Value  = (int)DEFAULT_CONTRAST;
+            theUsbDevice.ContrastState	= DEFAULT_CONTRAST;
+            contrasttrackBar.Value  = DEFAULT_CONTRAST;
             contrasttextBox.Text    = Convert.ToString(theUsbDevice.ContrastState);
 
-            theUsbDevice.HueState         = (byte)DEFAULT_HUE;
-            huetrackBar.Value       = (int)DEFAULT_HUE;
+            theUsbDevice.HueState         = DEFAULT_HUE;
+            huetrackBar.Value       = DEFAULT_HUE;
             huetextBox.Text         = Convert.ToString(theUsbDevice.HueState);
 
-            theUsbDevice.SaturationState  = (byte)DEFAULT_SATURATION;
-            saturationtrackBar.Value= (int)DEFAULT_SATURATION;
+            theUsbDevice.SaturationState  = DEFAULT_SATURATION;
+            saturationtrackBar.Value= DEFAULT_SATURATION;
             saturationtextBox.Text  = Convert.ToString(theUsbDevice.SaturationState);
 
-            theUsbDevice.SharpnessState	  = (byte)DEFAULT_SHARPNESS;
-            sharpnesstrackBar.Value = (int)DEFAULT_SHARPNESS;
+            theUsbDevice.SharpnessState	  = DEFAULT_SHARPNESS;
+            sharpnesstrackBar.Value = DEFAULT_SHARPNESS;
             sharpnesstextBox.Text   = Convert.ToString(theUsbDevice.SharpnessState);
 
             theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
@@ -772,7 +771,7 @@ namespace ConverterController
                     if (inputvalue <= 127)
                     {
                         theUsbDevice.SharpnessState = (byte)inputvalue;
-                        sharpnesstrackBar.Value = (int)(byte)inputvalue;
+                        sharpnesstrackBar.Value = inputvalue;
                         theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
                     }
                     else
@@ -808,7 +807,7 @@ namespace ConverterController
                     if (inputvalue <= 255)
                     {
                         theUsbDevice.BrightnessState = (byte)inputvalue;
-                        brightnesstrackBar.Value = (int)(byte)inputvalue;
+                        brightnesstrackBar.Value = inputvalue;
                         theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
                     }
                     else
@@ -843,7 +842,7 @@ namespace ConverterController
                     if (inputvalue <= 255)
                     {
                         theUsbDevice.ContrastState = (byte)inputvalue;
-                        contrasttrackBar.Value = (int)(byte)inputvalue;
+                        contrasttrackBar.Value = inputvalue;
                         theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
                     }
                     else
@@ -878,7 +877,7 @@ namespace ConverterController
                     if (inputvalue <= 255)
                     {
                         theUsbDevice.HueState = (byte)inputvalue;
-                        huetrackBar.Value = (int)(byte)inputvalue;
+                        huetrackBar.Value = inputvalue;
                         theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
                     }
                     else
@@ -913,7 +912,7 @@ namespace ConverterController
                     if (inputvalue <= 255)
                     {
                         theUsbDevice.SaturationState = (byte)inputvalue;
-                        saturationtrackBar.Value = (int)(byte)inputvalue;
+                        saturationtrackBar.Value = inputvalue;
                         theUsbDevice.setDeviceStatus(statusType.TYPE_VIDEO);
                     }
                     else
@@ -966,7 +965,7 @@ namespace ConverterController
                     toolStripStatusLabel1.Text = converterTypeStr[theUsbDevice.ConverterTypeState] + "is connected";
                     toolStripStatusLabel1.ForeColor = Color.Blue;
                     
-                    if (theUsbDevice.InputFormat == (byte)0xFF)
+                    if (theUsbDevice.InputFormat == 0xFF)
                     {
                         toolStripStatusLabel2.Text = "Input: No Signal ";
                     }
@@ -1158,9 +1157,7 @@ namespace ConverterController
         /// </summary>
         private void factoryDefaultbutton_Click(object sender, EventArgs e)
         {
-            DialogResult result;
-            result = MessageBox.Show("All data will be initialized and device will be rebooted. \rDo you want to continue?", "Factory Default!", MessageBoxButtons.OKCancel);
-            if (result == DialogResult.OK)
+            if (MessageBox.Show("All data will be initialized and device will be rebooted. \rDo you want to continue?", "Factory Default!", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 theUsbDevice.FactoryDefault = 1;
                 theUsbDevice.setDeviceStatus(statusType.TYPE_UPDATE_INFO);
@@ -1171,7 +1168,7 @@ namespace ConverterController
         {
             if (uvswapoffButton.Checked)
             {
-                theUsbDevice.UVSwapState = (byte)0;
+                theUsbDevice.UVSwapState = 0;
                 theUsbDevice.setDeviceStatus(statusType.TYPE_OUTPUT);
             }
         }
@@ -1180,7 +1177,7 @@ namespace ConverterController
         {
             if (uvswaponButton.Checked)
             {
-                theUsbDevice.UVSwapState = (byte)1;
+                theUsbDevice.UVSwapState = 1;
                 theUsbDevice.setDeviceStatus(statusType.TYPE_OUTPUT);
             }
         }
@@ -1250,7 +1247,7 @@ namespace ConverterController
                     Thread.Sleep(1);
                     // Progress trails by one chunk: i = 32 gives 50 and the last chunk gives 98,
                     // so 100 is set after the loop.
-                    progressBar1.Value = (int)((i * 4 * 100) / 256);
+                    progressBar1.Value = (i * 4 * 100) / 256;
                 }
                 progressBar1.Value = 100;
                 progressStatuslabel.Text = "Progress: Update complete!";
