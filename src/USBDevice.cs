@@ -195,18 +195,15 @@ namespace ConverterController
         {
             byte[] outputReport = new byte[isOutputReportLength - 1];
             byte[] inputReport = new byte[16];
-            bool bRetStatus;
 
             // Command byte 0x80 requests the 16-byte status report; every other byte stays zero.
-            outputReport[0] = (byte)(0x80);
+            outputReport[0] = 0x80;
 
-            bRetStatus = writeSingleReportToDevice(outputReport);
-            if (bRetStatus == true)
+            if (writeSingleReportToDevice(outputReport))
             {
                 // Fields are assigned only after both the write and the read succeed, so a failed
                 // exchange leaves the previous state untouched.
-                bRetStatus = readSingleReportFromDevice(ref inputReport);
-                if (bRetStatus == false)
+                if (!readSingleReportFromDevice(ref inputReport))
                 {
                     return false;
                 }
@@ -227,8 +224,7 @@ namespace ConverterController
                 // Byte 7 packs closed caption in the low nibble and its enable flag in the high
                 // nibble. Example: 0x21 gives caption 1, enable 2.
                 deviceState.closedCaptionState = (byte)(0x0F & inputReport[7]);
-                deviceState.ccEnableState = (byte)(inputReport[7]);
-                deviceState.ccEnableState = (byte)(deviceState.ccEnableState >> 4);
+                deviceState.ccEnableState = (byte)(inputReport[7] >> 4);
                 deviceState.brightnessState = inputReport[8];
                 deviceState.contrastState = inputReport[9];
                 deviceState.hueState = inputReport[10];
@@ -287,7 +283,6 @@ namespace ConverterController
         public bool setDeviceStatus(statusType type)
         {
             byte[] outputReport = new byte[isOutputReportLength - 1];
-            bool bRetStatus;
 
             switch(type)
             {
@@ -327,7 +322,7 @@ namespace ConverterController
                     outputReport[3] = (byte)(deviceState.fileLength >> 16);
                     outputReport[4] = (byte)(deviceState.fileLength >> 8);
                     outputReport[5] = (byte)(deviceState.fileLength);
-                    outputReport[6] = (byte)deviceState.factoryDefault;
+                    outputReport[6] = deviceState.factoryDefault;
                     break;
                 case statusType.TYPE_UPDATE_DATA:
                     // Firmware data uses command 0x01, the same byte as TYPE_OUTPUT and
@@ -353,8 +348,7 @@ namespace ConverterController
             }
            
             // A type outside these five cases still sends a report with every byte zero.
-            bRetStatus = writeSingleReportToDevice(outputReport);
-            return bRetStatus;
+            return writeSingleReportToDevice(outputReport);
         }  
     }
 }
